@@ -17,7 +17,7 @@ namespace OfficeFile2PdfSpirit.Utils
         public static string Convert(string fn, string filesPath, string savePath)
         {
             //默认路径
-            var fileName = fn.Substring(filesPath.Length).TrimStart('\\');
+            var fileName = fn.Substring(filesPath.Length).TrimStart('\\', '/');
 
             // fn must start with filesPath; e.g. C:\in\a\b.docx with C:\in gives a\b.docx, so
             // output goes to savePath\a\b.pdf.

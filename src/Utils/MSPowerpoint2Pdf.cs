@@ -58,7 +58,7 @@ namespace OfficeFile2PdfSpirit.Utils
             {
                 // A fresh application instance per file, quit in finally, keeps one bad file from
                 // leaving state for the next.
-                fma = (Print.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("POWERPOINT_APPLICATION_CLSID")));
+                fma = (Print.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("91493441-5A91-11CF-8700-00AA0060263B")));
                 // Opened read-only, with no untitled copy and no visible window.
                 fdoc = fma.Presentations.Open(fn, Office.MsoTriState.msoTrue, Office.MsoTriState.msoFalse, Office.MsoTriState.msoFalse);
                 fdoc.SaveAs(pdf_fn, Print.PpSaveAsFileType.ppSaveAsPDF, Office.MsoTriState.msoTriStateMixed);
