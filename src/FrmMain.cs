@@ -282,7 +282,7 @@ namespace OfficeFile2PdfSpirit
             {
                 string version = "";
                 string no = "";
-                string url = @"https://updates.example/get_org_prams/update_pdftools?";
+                string url = Properties.Settings.Default.UpdateUrl;
                 string param = "v=" + version + "&no=" + no;
                 string urlCode = url + param;
 
