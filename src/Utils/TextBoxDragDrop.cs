@@ -64,9 +64,8 @@ namespace OfficeFile2PdfSpirit.Utils
                     e.Effect = DragDropEffects.None;
                     return;
                 }
-                // Files are told apart by the Archive attribute; a file without it, or a folder
-                // with it, gets past these checks and is accepted.
-                bool isArchive = (File.GetAttributes(file) & FileAttributes.Archive) == FileAttributes.Archive;
+                // Whatever is not a directory is a file.
+                bool isArchive = !isDirectory;
                 if (isArchive)
                 {//拖放是文件
                     if (!isFile)

@@ -35,12 +35,15 @@ namespace OfficeFile2PdfSpirit.Tests
         }
 
         [Fact]
-        public void FileBoxRefusesAFolder()
+        public void BoxRefusesTheWrongKind()
         {
-            DropTarget box = new DropTarget();
-            new TextBoxDragDrop(box, true);
+            DropTarget fileBox = new DropTarget();
+            new TextBoxDragDrop(fileBox, true);
+            DropTarget folderBox = new DropTarget();
+            new TextBoxDragDrop(folderBox);
 
-            Assert.Equal(DragDropEffects.None, box.Drag(Path.GetTempPath(), false).Effect);
+            Assert.Equal(DragDropEffects.None, fileBox.Drag(Path.GetTempPath(), false).Effect);
+            Assert.Equal(DragDropEffects.None, folderBox.Drag(Path.GetTempFileName(), false).Effect);
         }
     }
 }
