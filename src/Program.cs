@@ -13,33 +13,31 @@ namespace OfficeFile2PdfSpirit
         /// <summary>
         /// 应用程序的主入口点。
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [STAThread]
         static void Main()
         {
             // 检查转换所需的依赖程序是否存在
-            string app_d = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Word_Excel_Ppt_Image_2_Pdf.exe");
-            bool isd = System.IO.File.Exists(app_d);
-            if (!isd)
+            string converterPath = Path.Combine(Application.StartupPath, "Word_Excel_Ppt_Image_2_Pdf.exe");
+            if (!File.Exists(converterPath))
             {
-                System.Windows.Forms.MessageBox.Show("缺少文件：Word_Excel_Ppt_Image_2_Pdf.exe\n\n"
+                MessageBox.Show("缺少文件：Word_Excel_Ppt_Image_2_Pdf.exe\n\n"
                                             + "工具主要是绑定Winform控件，因此下载对应框架工具包中的exe，放入到这个应用程序相同的目录\n\n"
                                             + "工具包下载地址 https://downloads.example/app/bin" + "\n\n"
-                                            + ";此包还包括其他系列功能：SVGImage格式 (Word_Excel_Ppt_Image_2_Pdf.exe)", "阻止运行", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                                            + ";此包还包括其他系列功能：SVGImage格式 (Word_Excel_Ppt_Image_2_Pdf.exe)", "阻止运行", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 // Returning from Main ends the process, since no message loop has been started
                 // yet.
                 return;
             }
 
             // 初始化应用程序配置UI
-            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
+            Control.CheckForIllegalCrossThreadCalls = false;
             // These two calls must run before any window is created;
             // SetCompatibleTextRenderingDefault throws once a window exists.
-            System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
 
             // Blocks until the main form closes.
-            System.Windows.Forms.Application.Run(new OfficeFile2PdfSpirit.FrmMain());
+            Application.Run(new FrmMain());
         }
     }
 }
