@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 
@@ -12,7 +11,6 @@ namespace OfficeFile2PdfSpirit.Utils
     /// </summary>
     public class CfgsHelper
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private CfgsHelper()
         {
         }
@@ -22,30 +20,29 @@ namespace OfficeFile2PdfSpirit.Utils
         /// </summary>
         /// <param name="obj"></param>
         /// <param name="fn"></param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static public void Save(object obj, string fn = null)
         {
             try
             {
-                var txt = Newtonsoft.Json.JsonConvert.SerializeObject(obj);
+                var json = Newtonsoft.Json.JsonConvert.SerializeObject(obj);
                 // The default file name comes from obj.ToString(), while Get uses
                 // typeof(T).ToString(). Both give the full type name only when ToString is not
                 // overridden.
-                var str_d = obj.ToString();
-                var str_f = Path.Combine(Application.StartupPath, GetString(1738));
-                if (!Directory.Exists(str_f))
+                var typeName = obj.ToString();
+                var folder = Path.Combine(Application.StartupPath, GetString(1738));
+                if (!Directory.Exists(folder))
                 {
                     // Only Save creates the folder; Get treats a missing folder like a missing
                     // file.
-                    Directory.CreateDirectory(str_f);
+                    Directory.CreateDirectory(folder);
                 }
 
                 if (string.IsNullOrEmpty(fn))
                 {
-                    fn = Path.Combine(str_f, str_d + GetString(1750));
+                    fn = Path.Combine(folder, typeName + GetString(1750));
                 }
 
-                File.WriteAllText(fn, txt, Encoding.UTF8);
+                File.WriteAllText(fn, json, Encoding.UTF8);
             }
             catch
             {
@@ -55,23 +52,22 @@ namespace OfficeFile2PdfSpirit.Utils
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static public T Get<T>(T defaultObj, string fn = null)
         {
             try
             {
-                var str_d = Path.Combine(Application.StartupPath, GetString(1738));
-                var txt_t = typeof(T).ToString();
+                var folder = Path.Combine(Application.StartupPath, GetString(1738));
+                var typeName = typeof(T).ToString();
 
                 if (string.IsNullOrEmpty(fn))
                 {
-                    fn = Path.Combine(str_d, txt_t + GetString(1750));
+                    fn = Path.Combine(folder, typeName + GetString(1750));
                 }
 
                 if (File.Exists(fn))
                 {
-                    var txt_d = File.ReadAllText(fn, Encoding.UTF8);
-                    return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(txt_d);
+                    var json = File.ReadAllText(fn, Encoding.UTF8);
+                    return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(json);
                 }
 
                 return defaultObj;
@@ -84,7 +80,6 @@ namespace OfficeFile2PdfSpirit.Utils
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static private string GetString(int id)
         {
             return eeUeO4ZDvXxbbYJNN4.rVQXERBBKBOhMasXmr.AND9jUOouU(id);
