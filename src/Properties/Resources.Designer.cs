@@ -12,10 +12,9 @@ namespace OfficeFile2PdfSpirit.Properties
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     internal class Resources
     {
-        private static object resourceMan;
-        private static object resourceCulture;
+        private static global::System.Resources.ResourceManager resourceMan;
+        private static global::System.Globalization.CultureInfo resourceCulture;
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal Resources()
         {
         }
@@ -26,7 +25,6 @@ namespace OfficeFile2PdfSpirit.Properties
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager
         {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 if (resourceMan == null)
@@ -35,7 +33,7 @@ namespace OfficeFile2PdfSpirit.Properties
                     resourceMan = temp;
                 }
 
-                return (global::System.Resources.ResourceManager)resourceMan;
+                return resourceMan;
             }
         }
 
@@ -46,12 +44,10 @@ namespace OfficeFile2PdfSpirit.Properties
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture
         {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (global::System.Globalization.CultureInfo)resourceCulture;
+                return resourceCulture;
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 resourceCulture = value;
