@@ -107,15 +107,13 @@ namespace OfficeFile2PdfSpirit
             // for the next launch.
             CfgsHelper.Save(config);
 
-            bool bln = !Directory.Exists(config.FilesPath);
-            if (bln)
+            if (!Directory.Exists(config.FilesPath))
             {
                 Common.ShowMessageBox(this, "源文件目不存在！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            bln = !Directory.Exists(config.SavePath);
-            if (bln)
+            if (!Directory.Exists(config.SavePath))
             {
                 Common.ShowMessageBox(this, "没有设置输出文件目录", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -123,8 +121,7 @@ namespace OfficeFile2PdfSpirit
 
             // At least one format must be chosen; otherwise the filter list would be empty and
             // nothing would be converted.
-            bln = (config.Word == false) && (config.Excel == false) && (config.PowerPoint == false);
-            if (bln)
+            if ((config.Word == false) && (config.Excel == false) && (config.PowerPoint == false))
             {
                 Common.ShowMessageBox(this, "请选择一种 Office 格式", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -184,7 +181,7 @@ namespace OfficeFile2PdfSpirit
                 this.progressBar.Minimum = 0;
 
                 this.progressBar.Maximum = files.Length;
-                foreach (string o in files)
+                foreach (string file in files)
                 {
                     // The bar counts every file found, matching or not, so Maximum equals
                     // files.Length and the last step reaches it exactly. With zero files, Maximum
@@ -193,10 +190,10 @@ namespace OfficeFile2PdfSpirit
 
                     // The comparison ignores case, so "Report.DOCX" matches ".docx". A file with
                     // no extension yields an empty string and is skipped.
-                    string extstr = Path.GetExtension(o).ToLower();
-                    if (filters.Contains(extstr) == false) continue;
+                    string extension = Path.GetExtension(file).ToLower();
+                    if (filters.Contains(extension) == false) continue;
 
-                    MSFile2PDFLord.Convert(o, config.FilesPath, config.SavePath);
+                    MSFile2PDFLord.Convert(file, config.FilesPath, config.SavePath);
                 }
 
                 Common.ShowMessageBox(this, "文件输出成功.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -224,8 +221,7 @@ namespace OfficeFile2PdfSpirit
         {
             string path = txtFilesPath.Text.Trim();
 
-            bool bln = Directory.Exists(path) == false;
-            if (bln)
+            if (Directory.Exists(path) == false)
             {
                 Common.ShowMessageBox(this, "源文件目不存在！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -261,16 +257,14 @@ namespace OfficeFile2PdfSpirit
             // 关闭线程
             if (convertThread != null)
             {
-                bool bln = convertThread.IsAlive;
-                if (bln)
+                if (convertThread.IsAlive)
                 {
                     convertThread.Abort();
                 }
             }
 
             // 关闭线程
-            bool blnFlag = (updateCheckThread != null) ? updateCheckThread.IsAlive : false;
-            if (blnFlag)
+            if (updateCheckThread != null && updateCheckThread.IsAlive)
             {
                 updateCheckThread.Abort();
             }
@@ -284,32 +278,32 @@ namespace OfficeFile2PdfSpirit
                 string no = "";
                 string url = Properties.Settings.Default.UpdateUrl;
                 string param = "v=" + version + "&no=" + no;
-                string urlCode = url + param;
+                string requestUrl = url + param;
 
-                string htmlJsonStr = Common.GetHtmlSource(urlCode, "utf-8");
-                var json = JsonConvert.DeserializeObject<UpdateInfo>(htmlJsonStr);
+                string htmlJsonStr = Common.GetHtmlSource(requestUrl, "utf-8");
+                var updateInfo = JsonConvert.DeserializeObject<UpdateInfo>(htmlJsonStr);
                 // A reply that is empty, cannot be parsed, or has no message means no update is
                 // offered. Any other failure is swallowed by the bare catch, so update problems
                 // never reach the user.
-                if (json == null || json.Message == null) return;
+                if (updateInfo == null || updateInfo.Message == null) return;
 
                 // An enforced update shows the message, opens the page and then kills the process,
                 // so the user cannot keep working.
-                if (json.Enforced)
+                if (updateInfo.Enforced)
                 {
                     // 强制升级
-                    Common.ShowMessageBox(this, json.Message, json.Caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    Common.OpenWebPage(json.Url);
+                    Common.ShowMessageBox(this, updateInfo.Message, updateInfo.Caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    Common.OpenWebPage(updateInfo.Url);
 
                     Process.GetCurrentProcess().Kill();
                 }
                 else
                 {
                     // 跳转升级
-                    DialogResult dialog = Common.ShowMessageBox(this, json.Message, json.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
-                    if (dialog == DialogResult.Yes)
+                    DialogResult result = Common.ShowMessageBox(this, updateInfo.Message, updateInfo.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                    if (result == DialogResult.Yes)
                     {
-                        Common.OpenWebPage(json.Url);
+                        Common.OpenWebPage(updateInfo.Url);
                     }
                 }
             }
