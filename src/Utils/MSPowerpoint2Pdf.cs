@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Office = Microsoft.Office.Core;
-using Print = Microsoft.Office.Interop.PowerPoint;
+using PowerPoint = Microsoft.Office.Interop.PowerPoint;
 
 namespace OfficeFile2PdfSpirit.Utils
 {
@@ -16,8 +16,8 @@ namespace OfficeFile2PdfSpirit.Utils
         public static void Kill()
         {
             //杀死进程
-            Process[] process = Process.GetProcessesByName("POWERPNT");
-            foreach (Process p in process)
+            Process[] processes = Process.GetProcessesByName("POWERPNT");
+            foreach (Process p in processes)
             {
                 try
                 {
@@ -35,34 +35,34 @@ namespace OfficeFile2PdfSpirit.Utils
 
         private static void KillNow()
         {
-            Print.Application myApp = null;
+            PowerPoint.Application powerPointApp = null;
             // Throws if no running PowerPoint is registered, since nothing here catches it.
-            myApp = (Print.Application)Marshal.GetActiveObject("PowerPoint.Application");
-            foreach (Print.Presentation myDoc in myApp.Presentations)
+            powerPointApp = (PowerPoint.Application)Marshal.GetActiveObject("PowerPoint.Application");
+            foreach (PowerPoint.Presentation presentation in powerPointApp.Presentations)
             {
-                myDoc.Close();
-                Marshal.ReleaseComObject(myDoc);
+                presentation.Close();
+                Marshal.ReleaseComObject(presentation);
             }
-            myApp.Quit();
-            Marshal.ReleaseComObject(myApp);
-            myApp = null;//释放对象
+            powerPointApp.Quit();
+            Marshal.ReleaseComObject(powerPointApp);
+            powerPointApp = null;//释放对象
             GC.Collect();
             GC.WaitForPendingFinalizers();
         }
 
-        public static void ConvertToPdf(string fn, string pdf_fn)
+        public static void ConvertToPdf(string powerPointFilePath, string pdfFilePath)
         {
-            Print.Application fma = null;
-            Print.Presentation fdoc = null;
+            PowerPoint.Application powerPointApp = null;
+            PowerPoint.Presentation presentation = null;
             try
             {
                 // A fresh application instance per file, quit in finally, keeps one bad file from
                 // leaving state for the next.
-                fma = (Print.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("91493441-5A91-11CF-8700-00AA0060263B")));
+                powerPointApp = (PowerPoint.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("91493441-5A91-11CF-8700-00AA0060263B")));
                 // Opened read-only, with no untitled copy and no visible window.
-                fdoc = fma.Presentations.Open(fn, Office.MsoTriState.msoTrue, Office.MsoTriState.msoFalse, Office.MsoTriState.msoFalse);
-                fdoc.SaveAs(pdf_fn, Print.PpSaveAsFileType.ppSaveAsPDF, Office.MsoTriState.msoTriStateMixed);
-                Console.WriteLine("文件转换成功! " + fn + " ==> " + pdf_fn);
+                presentation = powerPointApp.Presentations.Open(powerPointFilePath, Office.MsoTriState.msoTrue, Office.MsoTriState.msoFalse, Office.MsoTriState.msoFalse);
+                presentation.SaveAs(pdfFilePath, PowerPoint.PpSaveAsFileType.ppSaveAsPDF, Office.MsoTriState.msoTriStateMixed);
+                Console.WriteLine("文件转换成功! " + powerPointFilePath + " ==> " + pdfFilePath);
             }
             catch (Exception e)
             {
@@ -72,15 +72,15 @@ namespace OfficeFile2PdfSpirit.Utils
             }
             finally
             {
-                if (fdoc != null)
+                if (presentation != null)
                 {
-                    fdoc.Close();
-                    Marshal.ReleaseComObject(fdoc);
+                    presentation.Close();
+                    Marshal.ReleaseComObject(presentation);
                 }
-                if (fma != null)
+                if (powerPointApp != null)
                 {
-                    fma.Quit();
-                    Marshal.ReleaseComObject(fma);
+                    powerPointApp.Quit();
+                    Marshal.ReleaseComObject(powerPointApp);
                 }
                 // Collecting twice around finalizers lets released COM wrappers drop their
                 // references so the process can exit.
