@@ -65,8 +65,7 @@ namespace OfficeFile2PdfSpirit.Utils
                     return;
                 }
                 // Whatever is not a directory is a file.
-                bool isArchive = !isDirectory;
-                if (isArchive)
+                if (!isDirectory)
                 {//拖放是文件
                     if (!isFile)
                     {//要求文件夹时
